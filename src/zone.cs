@@ -170,8 +170,8 @@ namespace AT7setup
             for (int i = 0; i < 8; i++)
             {
                 // The query names zone and slot, e.g. "Z3S1?". The reply echoes those 4
-                // characters, then has a 1-char enable flag and the 15-char number at 5-19. A
-                // mismatched echo marks the box red.
+                // characters, then has a 1-char enable flag and the number at 5-19, shown without
+                // its padding spaces. A mismatched echo marks the box red.
                 OutCmd = "Z" + ZoneName + "S" + (i + 1).ToString() + "?";
                 commPort.writeOutCmd(OutCmd + "\x03");
                 InCmd = commPort.WaitResponse(27, 1000);
@@ -181,7 +181,7 @@ namespace AT7setup
                     if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
                     {
                         CheckBoxS[i].Checked = (InCmd.Substring(4, 1) == "1") ? true : false;
-                        TextBoxS[i].Text = InCmd.Substring(5, 15);
+                        TextBoxS[i].Text = InCmd.Substring(5, 15).Trim();
                         TextBoxS[i].BackColor = Color.White;
                     }
                     else {
@@ -209,7 +209,7 @@ namespace AT7setup
                         if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
                         {
                             CheckBoxP[i].Checked = (InCmd.Substring(4, 1) == "1") ? true : false;
-                            TextBoxP[i].Text = InCmd.Substring(5, 15);
+                            TextBoxP[i].Text = InCmd.Substring(5, 15).Trim();
                             TextBoxP[i].BackColor = Color.White;
                         }
                         else
