@@ -96,8 +96,8 @@ namespace AT7setup
                 if (response.Substring(0, 3) == cmd.Substring(0, 3))
                 {
                     // Bytes 0-2 echo the command code and bytes 3-5 hold the value, so "007" shows
-                    // as "7". A stored "000" trims to an empty field.
-                    sender.Text = response.Substring(3, 3).TrimStart('0');  //去掉字串前的0
+                    // as "7" and a stored "000" as "0".
+                    sender.Text = response.Substring(3, 3).TrimStart('0').PadLeft(1, '0');  //去掉字串前的0
                     sender.BackColor = System.Drawing.Color.White;
                 }
                 else
@@ -119,7 +119,7 @@ namespace AT7setup
                 // A reply whose code does not match the request blanks the field and marks it red.
                 if (response.Substring(0, 3) == cmd.Substring(0, 3))
                 {
-                    sender.Text = response.Substring(3, 3).TrimStart('0');  //去掉字串前的0
+                    sender.Text = response.Substring(3, 3).TrimStart('0').PadLeft(1, '0');  //去掉字串前的0
                     sender.BackColor = System.Drawing.Color.White;
                 }
                 else
