@@ -87,6 +87,12 @@ namespace AT7setup.Tests
             return commPort.WaitReadline(2000);
         }
 
+        /// <summary>A text as the device holds it: 4 hex digits per UTF-16 unit.</summary>
+        public static string Hex(string text)
+        {
+            return string.Concat(text.Select(c => ((int)c).ToString("X4")));
+        }
+
         public static void Pump(int ms)
         {
             int start = Environment.TickCount;
