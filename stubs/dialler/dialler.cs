@@ -80,16 +80,16 @@ namespace dialler
         // The reply to one command, without its line end; null for a command it does not know.
         static string Answer(string cmd)
         {
-            Match m;
-            if ((m = Regex.Match(cmd, "^([A-Z][A-Z0-9]{2})\\?$")).Success && settings.ContainsKey(m.Groups[1].Value))
-                return m.Groups[1].Value + settings[m.Groups[1].Value];
-            if ((m = Regex.Match(cmd, "^([A-Z][A-Z0-9]{2})\\?$")).Success && choices.ContainsKey(m.Groups[1].Value))
-                return m.Groups[1].Value + choices[m.Groups[1].Value];
-            if ((m = Regex.Match(cmd, "^([A-Z][A-Z0-9]{2})([0-9]{3})$")).Success && settings.ContainsKey(m.Groups[1].Value))
-                return Accept(settings, m.Groups[1].Value, m.Groups[2].Value);
-            if ((m = Regex.Match(cmd, "^([A-Z][A-Z0-9]{2})([0-9])$")).Success && choices.ContainsKey(m.Groups[1].Value))
-                return Accept(choices, m.Groups[1].Value, m.Groups[2].Value);
-
+            Match m = Regex.Match(cmd, "^([A-Z][A-Z0-9]{2})(\\?|[0-9]+)$");
+            string name = m.Groups[1].Value;
+            Dictionary<string, string> store = settings.ContainsKey(name) ? settings : choices.ContainsKey(name) ? choices : null;
+            if (m.Success && store != null)
+            {
+                if (m.Groups[2].Value == "?") return name + store[name];
+                if (m.Groups[2].Value.Length != store[name].Length) return null;
+                store[name] = m.Groups[2].Value;
+                return "000A";
+            }
             if ((m = Regex.Match(cmd, "^Z" + Z + "([SP])([1-8])(\\?|[01].{20})$")).Success)
             {
                 string[] slots = m.Groups[2].Value == "S" ? zones[m.Groups[1].Value].S : zones[m.Groups[1].Value].P;
@@ -146,12 +146,6 @@ namespace dialler
                 return texts.ToString();
             }
             return null;
-        }
-
-        static string Accept(Dictionary<string, string> store, string name, string value)
-        {
-            store[name] = value;
-            return "000A";
         }
     }
 }
