@@ -42,19 +42,25 @@ namespace AT7setup
             if (port.BytesToRead > 0) buffer += port.ReadExisting();
         }
 
+        // Reads what comes in until done() holds or the timeout has passed.
+        private static void waitFor(Func<bool> done, int timeoutMs)
+        {
+            int start = Environment.TickCount;
+            readIn();
+            while (!done() && Environment.TickCount - start < timeoutMs)
+            {
+                Thread.Sleep(5);
+                readIn();
+            }
+        }
+
         /// <summary>
         /// Returns all that has arrived as soon as count characters are in, or whatever came
         /// by the timeout ("" when nothing did).
         /// </summary>
         public static string WaitResponse(int count, int timeoutMs)
         {
-            int start = Environment.TickCount;
-            readIn();
-            while (buffer.Length < count && Environment.TickCount - start < timeoutMs)
-            {
-                Thread.Sleep(5);
-                readIn();
-            }
+            waitFor(() => buffer.Length >= count, timeoutMs);
             string result = buffer;
             buffer = "";
             return result;
@@ -66,13 +72,7 @@ namespace AT7setup
         /// </summary>
         public static string WaitReadline(int timeoutMs)
         {
-            int start = Environment.TickCount;
-            readIn();
-            while (buffer.IndexOf('\n') < 0 && Environment.TickCount - start < timeoutMs)
-            {
-                Thread.Sleep(5);
-                readIn();
-            }
+            waitFor(() => buffer.IndexOf('\n') >= 0, timeoutMs);
             int end = buffer.IndexOf('\n');
             if (end < 0) return "";
             string line = buffer.Substring(0, end).TrimEnd('\r');
