@@ -212,9 +212,10 @@ namespace AT7setup
         // 檢查儲存值
         public static bool checkValue(TextBox sender)
         {
-            // Values must lie between 0 and 255. On failure the text is selected and focused so
-            // the user can retype it at once.
-            if (short.Parse(sender.Text) < 0 || short.Parse(sender.Text) > 255)
+            // Values must lie between 0 and 255; an empty or non-numeric text fails too. On
+            // failure the text is selected and focused so the user can retype it at once.
+            short value;
+            if (!short.TryParse(sender.Text, out value) || value < 0 || value > 255)
             {
                 MessageBox.Show("設定值必須在0-255之間", "錯誤", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 sender.SelectAll();

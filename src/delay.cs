@@ -95,7 +95,7 @@ namespace AT7setup
 
         /// <summary>
         /// All four number boxes are checked before the first write, so either every setting is
-        /// sent or none is.
+        /// sent and the success box is shown, or none is.
         /// </summary>
         private void Save_DLY_data_from_AT7()
         {
@@ -117,8 +117,8 @@ namespace AT7setup
 
                 Global.saveRadioButton("RL2", RadioButtonRL2_1);
                 Global.saveRadioButton("RL3", RadioButtonRL3_0, RadioButtonRL3_1, RadioButtonRL3_2);
+                MessageBox.Show("設定值寫入完成", "成功", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            MessageBox.Show("設定值寫入完成", "成功", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             btnLoadDLY.Enabled = true;
             btnSendDLY.Enabled = true;

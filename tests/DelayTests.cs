@@ -62,6 +62,15 @@ namespace AT7setup.Tests
                 Assert.Equal("BUM2", rig.Device("BUM?\x03"));
                 Assert.Equal("RL20", rig.Device("RL2?\x03"));
                 Assert.Equal("RL32", rig.Device("RL3?\x03"));
+
+                // An emptied box is refused with the range message: nothing is written or said written
+                rig.Boxes.Clear();
+                window.TextBoxARMdelay.Text = "30";
+                window.TextBoxALMdelay.Text = "";
+                Rig.Click(window.btnSendDLY);
+                Assert.Equal(new[] { "寫入設定值: 是否確定將 [延遲設定] 設定值寫入設備中?", "錯誤: 設定值必須在0-255之間" }, rig.Boxes);
+                Assert.Equal("ARD020", rig.Device("ARD?\x03"));
+                Assert.True(window.btnSendDLY.Enabled);
             }
         }
 
