@@ -281,7 +281,9 @@ namespace AT7setup
             {
                 OutCmd = "TG" + ZoneName + "?";
                 commPort.writeOutCmd(OutCmd);
-                InCmd = commPort.WaitResponse(51, 500);
+                // The whole 65-character record and its CRLF are waited for, as the token is read
+                // up to index 64.
+                InCmd = commPort.WaitResponse(67, 500);
                 int gg = InCmd.Length;
                 try
                 {
