@@ -835,7 +835,7 @@ namespace AT7setup
                 this.Deactivate += this.zone_Deactivate;
                 return;
             }
-            buttonLine.Enabled = false;
+            buttonTG.Enabled = false;
             OutCmd = "TG" + ZoneName + "T";
             commPort.writeOutCmd(OutCmd);
             for (int a = 0; a < 5; a++)
@@ -846,7 +846,7 @@ namespace AT7setup
                     break;
                 }
             }
-            buttonLine.Enabled = true;
+            buttonTG.Enabled = true;
             try
             {
                 if (InCmd.Contains("status:200"))
