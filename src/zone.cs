@@ -1984,6 +1984,7 @@ namespace AT7setup
             this.TextBoxTGtoken.Size = new System.Drawing.Size(786, 36);
             this.TextBoxTGtoken.TabIndex = 167;
             this.TextBoxTGtoken.Visible = false;
+            this.TextBoxTGtoken.TextChanged += new System.EventHandler(this.TextBoxMG_TextChanged);
             // 
             // TextBoxTGid
             // 
@@ -1995,6 +1996,7 @@ namespace AT7setup
             this.TextBoxTGid.Size = new System.Drawing.Size(256, 36);
             this.TextBoxTGid.TabIndex = 170;
             this.TextBoxTGid.Visible = false;
+            this.TextBoxTGid.TextChanged += new System.EventHandler(this.TextBoxMG_TextChanged);
             // 
             // labelTGtoken
             // 
@@ -2043,6 +2045,7 @@ namespace AT7setup
             this.TextBoxTG.Size = new System.Drawing.Size(1247, 90);
             this.TextBoxTG.TabIndex = 173;
             this.TextBoxTG.Visible = false;
+            this.TextBoxTG.TextChanged += new System.EventHandler(this.TextBoxMG_TextChanged);
             // 
             // label5
             // 
