@@ -171,7 +171,8 @@ namespace AT7setup
             {
                 // The query names zone and slot, e.g. "Z3S1?". The reply echoes those 4
                 // characters, then has a 1-char enable flag and the number at 5-19, shown without
-                // its padding spaces. A mismatched echo marks the box red.
+                // its padding spaces. A mismatched echo, or a reply too short to read, marks the
+                // box red.
                 OutCmd = "Z" + ZoneName + "S" + (i + 1).ToString() + "?";
                 commPort.writeOutCmd(OutCmd + "\x03");
                 InCmd = commPort.WaitResponse(27, 1000);
@@ -189,7 +190,7 @@ namespace AT7setup
                         TextBoxS[i].BackColor = Color.Red;
                     }
                 }
-                catch { }
+                catch { TextBoxS[i].BackColor = Color.Red; }
             }
             //MG
             this.TextBoxMG.Text = readM("MG", ZoneName);
@@ -218,7 +219,7 @@ namespace AT7setup
                             TextBoxP[i].BackColor = Color.Red;
                         }
                     }
-                    catch { }
+                    catch { TextBoxP[i].BackColor = Color.Red; }
                 }
                 TextBoxMT.Text = readM("MT", ZoneName);
                 Global.loadComboBox("RPT?", comboBoxRepet);
@@ -274,7 +275,7 @@ namespace AT7setup
                         TextBoxLN.BackColor = Color.Red;
                     }
                 }
-                catch { }
+                catch { TextBoxLN.BackColor = Color.Red; }
             }
             //TG Telegram
             if (this.TextBoxTGtoken.Visible)
@@ -313,7 +314,7 @@ namespace AT7setup
                     TextBoxTG.Text = readPhonebook();
                     TextBoxTG.BackColor = Color.White;
                 }
-                catch { }
+                catch { TextBoxTGid.BackColor = TextBoxTGtoken.BackColor = Color.Red; }
             }
 
 
