@@ -85,9 +85,8 @@ namespace AT7setup
         // 讀取Memory資料
         public static void loadTextBox(string cmd,TextBox sender)
         {
-            string sendCmd = cmd;
             // Every command is terminated with ASCII ETX (0x03).
-            commPort.writeOutCmd(sendCmd + "\x0003");
+            commPort.writeOutCmd(cmd + "\x0003");
             string response = commPort.WaitResponse(7,1000);
             // Only an 8-character reply is parsed. Any other length leaves the control's text and
             // colour unchanged.
@@ -111,8 +110,7 @@ namespace AT7setup
         // 讀取Memory資料
         public static void loadComboBox(string cmd,ComboBox sender)
         {
-            string sendCmd = cmd;
-            commPort.writeOutCmd(sendCmd + "\x0003");
+            commPort.writeOutCmd(cmd + "\x0003");
             string response = commPort.WaitResponse(7,1000);
             if(response.Length == 8)
             {
@@ -133,8 +131,7 @@ namespace AT7setup
         // 讀取Memory資料
         public static void loadRadioButton(string cmd, RadioButton sender0 , RadioButton sender1)
         {
-            string sendCmd = cmd;
-            commPort.writeOutCmd(sendCmd + "\x0003");
+            commPort.writeOutCmd(cmd + "\x0003");
             string response = commPort.WaitResponse(6, 1000);
             // An empty reply selects the first option by default.
             if (response.Length == 0)
@@ -156,8 +153,7 @@ namespace AT7setup
 
         public static void loadRadioButton(string cmd, RadioButton sender0, RadioButton sender1 , RadioButton sender2)
         {
-            string sendCmd = cmd;
-            commPort.writeOutCmd(sendCmd + "\x0003");
+            commPort.writeOutCmd(cmd + "\x0003");
             string response = commPort.WaitResponse(6, 1000);
             if (response.Length == 0)
             {
@@ -190,7 +186,7 @@ namespace AT7setup
             else
                 sendCmd += "0";
             commPort.writeOutCmd(sendCmd + "\x0003");
-            string response = commPort.WaitResponse(6, 500);
+            commPort.WaitResponse(6, 500);
         }
 
         // 儲存
@@ -206,7 +202,7 @@ namespace AT7setup
             else
                 sendCmd += "0";
             commPort.writeOutCmd(sendCmd + "\x0003");
-            string response = commPort.WaitResponse(6, 500);
+            commPort.WaitResponse(6, 500);
         }
 
         // 檢查儲存值

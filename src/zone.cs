@@ -258,7 +258,6 @@ namespace AT7setup
                 OutCmd = "LN" + ZoneName + "?";
                 commPort.writeOutCmd(OutCmd);
                 InCmd = commPort.WaitResponse(51, 500);
-                int gg = InCmd.Length;
                 try
                 {
                     if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
@@ -285,7 +284,6 @@ namespace AT7setup
                 // The whole 65-character record and its CRLF are waited for, as the token is read
                 // up to index 64.
                 InCmd = commPort.WaitResponse(67, 500);
-                int gg = InCmd.Length;
                 try
                 {
                     if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
@@ -332,7 +330,6 @@ namespace AT7setup
             OutCmd = OutCmd + zone + "?";
             commPort.writeOutCmd(OutCmd);
             InCmd = commPort.WaitResponse(293, 5000);
-            int ggggggg = InCmd.Length;
             try
             {
                 // The reply carries the text from index 3 as 4-digit hex UTF-16 code units, so
@@ -535,8 +532,7 @@ namespace AT7setup
         {
             OutCmd = OutCmd + zone;
             bool result = false;
-                string combindText = StringToUnicode(TextBoxM);
-                OutCmd = OutCmd + combindText;
+                OutCmd = OutCmd + StringToUnicode(TextBoxM);
                 // Up to three attempts with 5 s each. The frame is terminated by two NUL
                 // characters, and only an exact "000A\r\n" counts as success. For example, "AB" in
                 // zone 3 is sent as "MG3" + "00410042".
@@ -555,22 +551,19 @@ namespace AT7setup
         //讀取電話簿
         private string readPhonebook()
         {
-            string OutCmd, InCmd, Result;
-            bool data;
-            data = false;
+            string OutCmd, InCmd;
             OutCmd = "ACMD:";
             // This reads all five slots of the zone in one command, e.g. "AT+CPBR=56,60" for zone
             // X. Only one line is read, within 200 ms, and it is URL-decoded as it stands.
             OutCmd = OutCmd + "AT+CPBR=" + this.PBindex.ToString() + "," + (this.PBindex + 4).ToString();
             commPort.writeOutCmd(OutCmd + "\x03");
             InCmd = commPort.WaitReadline(200);
-            Result = System.Uri.UnescapeDataString(InCmd);
-            return Result;  // "URL Encoded URL Decoded"
+            return System.Uri.UnescapeDataString(InCmd);  // "URL Encoded URL Decoded"
         }
         //寫入電話簿
         private bool writePhonebook(string TextBoxM)
         {
-            string OutCmd, InCmd, Result;
+            string OutCmd, InCmd;
             bool data;
             data = false;
             // The escaped text is split into 126-character pieces across the five slots
