@@ -494,9 +494,9 @@ namespace AT7setup
                 }
                 else
                 {
-                    string x = TextBoxTGtoken.Text.Trim() + "".PadLeft(46 - TextBoxTGtoken.Text.Trim().Length);
-                    OutCmd += x.Substring(0, 10);
-                    OutCmd += x.Substring(11, 35);
+                    string padded = TextBoxTGtoken.Text.Trim() + "".PadLeft(46 - TextBoxTGtoken.Text.Trim().Length);
+                    OutCmd += padded.Substring(0, 10);
+                    OutCmd += padded.Substring(11, 35);
                 }
                 commPort.writeOutCmd(OutCmd + "\x03");
                 InCmd = commPort.WaitResponse(6, 500);
@@ -528,19 +528,19 @@ namespace AT7setup
         }
 
         //寫入訊息
-        private bool writeM(string OutCmd, string zone,string TextBoxM)
+        private bool writeM(string OutCmd, string zone,string text)
         {
             OutCmd = OutCmd + zone;
             bool result = false;
-                OutCmd = OutCmd + StringToUnicode(TextBoxM);
+                OutCmd = OutCmd + StringToUnicode(text);
                 // Up to three attempts with 5 s each. The frame is terminated by two NUL
                 // characters, and only an exact "000A\r\n" counts as success. For example, "AB" in
                 // zone 3 is sent as "MG3" + "00410042".
                 for (int i = 0; i < 3; i++)
                 {
                     commPort.writeOutCmd(OutCmd + "\x00" + "\x00");
-                    string dd = commPort.WaitResponse(6, 5000);
-                    if (dd == "000A\r\n")
+                    string InCmd = commPort.WaitResponse(6, 5000);
+                    if (InCmd == "000A\r\n")
                     {
                         result = true;
                         break;
@@ -561,16 +561,15 @@ namespace AT7setup
             return System.Uri.UnescapeDataString(InCmd);  // "URL Encoded URL Decoded"
         }
         //寫入電話簿
-        private bool writePhonebook(string TextBoxM)
+        private bool writePhonebook(string text)
         {
             string OutCmd, InCmd;
-            bool data;
-            data = false;
+            bool acknowledged = false;
             // The escaped text is split into 126-character pieces across the five slots
             // PBindex..PBindex+4, so at most 630 escaped characters are stored. For example, 70
             // CJK characters escape to 9 characters each (three %XX per UTF-8 character): 70 * 9 =
             // 630, which fills exactly five slots.
-            string s = System.Uri.EscapeDataString(TextBoxM);
+            string s = System.Uri.EscapeDataString(text);
             string sub;
             int i;
             for (i = 0; i < 5; i++)
@@ -593,13 +592,13 @@ namespace AT7setup
                 }
                 commPort.writeOutCmd(OutCmd + "\x03");
                 InCmd = commPort.WaitResponse(6, 5000);
-                // data is never reset, so the result is true if any one of the five slots was
-                // acknowledged.
-                if (InCmd == "000A\r\n") data = true;
+                // acknowledged is never reset, so the result is true if any one of the five slots
+                // was acknowledged.
+                if (InCmd == "000A\r\n") acknowledged = true;
                 // There is a 250 ms pause between slot writes.
                 commPort.TimeDelay(250);
             }
-            return data;
+            return acknowledged;
         }
         // ABCDEF => 004100420043004400450046
         string StringToUnicode(String srcText)
@@ -734,7 +733,7 @@ namespace AT7setup
             if (!(Global.notify == "LN")) return;
             string OutCmd;
             string InCmd = "";
-            int i = System.Environment.TickCount;
+            int start = System.Environment.TickCount;
             // The device sends its stored settings, so the test is refused until edits to the SMS
             // text or the LINE token have been written.
             if (TxtChanged) {
@@ -764,7 +763,7 @@ namespace AT7setup
                 else if (InCmd.Contains("status:400")) labelResult.Text = "Bad request  status:400";
                 else if (InCmd.Contains("status:401")) labelResult.Text = "Invalid access token  status:401";
                 else labelResult.Text = "status:500,Other";
-                labelResult.Text += (System.Environment.TickCount - i).ToString();
+                labelResult.Text += (System.Environment.TickCount - start).ToString();
                 labelResult.Visible = true;
                 timer1.Enabled = true;
             }
@@ -820,7 +819,7 @@ namespace AT7setup
             if (!(Global.notify == "TG")) return;
             string OutCmd;
             string InCmd = "";
-            int b = System.Environment.TickCount;
+            int start = System.Environment.TickCount;
             if (TxtChanged)
             {
                 this.Deactivate -= this.zone_Deactivate;
@@ -832,7 +831,7 @@ namespace AT7setup
             buttonTG.Enabled = false;
             OutCmd = "TG" + ZoneName + "T";
             commPort.writeOutCmd(OutCmd);
-            for (int a = 0; a < 5; a++)
+            for (int j = 0; j < 5; j++)
             {
                 InCmd = commPort.WaitResponse(6, 1000);
                 if (InCmd.Length > 0)
@@ -848,7 +847,7 @@ namespace AT7setup
                 else if (InCmd.Contains("status:400")) labelResult.Text = "Bad request  status:400";
                 else if (InCmd.Contains("status:401")) labelResult.Text = "Invalid access token  status:401";
                 else labelResult.Text = "status:500,Other";
-                labelResult.Text += (System.Environment.TickCount - b).ToString();
+                labelResult.Text += (System.Environment.TickCount - start).ToString();
                 labelResult.Visible = true;
                 timer1.Enabled = true;
             }
