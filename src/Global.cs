@@ -145,8 +145,8 @@ namespace AT7setup
                 {
                     // The digit at index 3 picks the option. A digit other than 0 or 1 leaves both
                     // buttons unchecked.
-                    sender0.Checked = (response.Substring(3,1) == "0" ? true : false);
-                    sender1.Checked = (response.Substring(3,1) == "1" ? true : false);
+                    sender0.Checked = response.Substring(3,1) == "0";
+                    sender1.Checked = response.Substring(3,1) == "1";
                 }
             }
         }
@@ -166,9 +166,9 @@ namespace AT7setup
                 if (response.Substring(0, 3) == cmd.Substring(0, 3))
                 {
                     // A digit outside 0-2 leaves all three buttons unchecked.
-                    sender0.Checked = (response.Substring(3, 1) == "0" ? true : false);
-                    sender1.Checked = (response.Substring(3, 1) == "1" ? true : false);
-                    sender2.Checked = (response.Substring(3, 1) == "2" ? true : false);
+                    sender0.Checked = response.Substring(3, 1) == "0";
+                    sender1.Checked = response.Substring(3, 1) == "1";
+                    sender2.Checked = response.Substring(3, 1) == "2";
                 }
             }
         }

@@ -180,7 +180,7 @@ namespace AT7setup
         /// </summary>
         private void TextBoxARMdelay_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == (int)Keys.Back) return; //--> 倒退鍵
+            if (e.KeyChar == (int)Keys.Back) return; //--> 倒退鍵
 
             if (e.KeyChar.CompareTo('0') < 0 || e.KeyChar.CompareTo('9') > 0)
                 e.Handled = true;

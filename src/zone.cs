@@ -181,7 +181,7 @@ namespace AT7setup
                 {
                     if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
                     {
-                        CheckBoxS[i].Checked = (InCmd.Substring(4, 1) == "1") ? true : false;
+                        CheckBoxS[i].Checked = InCmd.Substring(4, 1) == "1";
                         TextBoxS[i].Text = InCmd.Substring(5, 15).Trim();
                         TextBoxS[i].BackColor = Color.White;
                     }
@@ -209,7 +209,7 @@ namespace AT7setup
                     {
                         if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
                         {
-                            CheckBoxP[i].Checked = (InCmd.Substring(4, 1) == "1") ? true : false;
+                            CheckBoxP[i].Checked = InCmd.Substring(4, 1) == "1";
                             TextBoxP[i].Text = InCmd.Substring(5, 15).Trim();
                             TextBoxP[i].BackColor = Color.White;
                         }
@@ -236,11 +236,11 @@ namespace AT7setup
                 InCmd = commPort.WaitResponse(8, 500);
                 if (InCmd.Length == 8)
                 {
-                    this.RadioButtonOff.Checked = (InCmd.Substring(4, 1) == "0") ? true : false;
-                    this.RadioButtonOn.Checked = (InCmd.Substring(4, 1) == "1") ? true : false;
-                    this.RadioButtonCt.Checked = (InCmd.Substring(4, 1) == "2") ? true : false;
-                    this.RadioButtonNO.Checked = (InCmd.Substring(5, 1) == "0") ? true : false;
-                    this.RadioButtonNC.Checked = (InCmd.Substring(5, 1) == "1") ? true : false;
+                    this.RadioButtonOff.Checked = InCmd.Substring(4, 1) == "0";
+                    this.RadioButtonOn.Checked = InCmd.Substring(4, 1) == "1";
+                    this.RadioButtonCt.Checked = InCmd.Substring(4, 1) == "2";
+                    this.RadioButtonNO.Checked = InCmd.Substring(5, 1) == "0";
+                    this.RadioButtonNC.Checked = InCmd.Substring(5, 1) == "1";
                 }
             }
             //Close Delay
@@ -262,7 +262,7 @@ namespace AT7setup
                 {
                     if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
                     {
-                        CheckBoxLN.Checked = (InCmd.Substring(4, 1) == "1") ? true : false;
+                        CheckBoxLN.Checked = InCmd.Substring(4, 1) == "1";
                         // The token is stored space-padded to 43, hence the Trim.
                         TextBoxLN.Text = InCmd.Substring(5, 43);
                         TextBoxLN.Text = TextBoxLN.Text.Trim();
@@ -288,7 +288,7 @@ namespace AT7setup
                 {
                     if (InCmd.Substring(0, 4) == OutCmd.Substring(0, 4))
                     {
-                        CheckBoxTG.Checked = (InCmd.Substring(4, 1) == "1") ? true : false;
+                        CheckBoxTG.Checked = InCmd.Substring(4, 1) == "1";
                         // The record layout is: flag at 4, ID at 5-19, first token part at 20-29,
                         // rest of the token from 30. The ':' is not stored, so it is put back only
                         // when the first part is a full 10 characters.
@@ -611,7 +611,7 @@ namespace AT7setup
                 // Encoding.Unicode yields little-endian bytes, so the two bytes are swapped to
                 // give big-endian hex per UTF-16 code unit. For example, '中' gives "4E2D" and 'A'
                 // gives "0041". This is the format readM decodes.
-                string unicode = ((byte)bytes[1]).ToString("X2") + ((byte)bytes[0]).ToString("X2");
+                string unicode = bytes[1].ToString("X2") + bytes[0].ToString("X2");
                 dst += unicode;
             }
             return dst;
