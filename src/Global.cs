@@ -62,7 +62,7 @@ namespace AT7setup
                         tag = mo.GetPropertyValue("Name").ToString();
                         // At most 10 ports are kept, matching the size of comPortList. The next
                         // match ends the scan.
-                        if (i < 10)
+                        if (i < comPortList.Length)
                         {
                             // For a name like "Prolific USB-to-Serial Comm Port (COM3)", this
                             // keeps "(COM3)" and trims the bracket to give "COM3". The

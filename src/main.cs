@@ -10,7 +10,7 @@ namespace AT7setup
     /// </summary>
     public class main : System.Windows.Forms.Form
     {
-        private zone[] zones = new zone[11];
+        private zone[] zones = new zone[zone.formTitle.Length];
         private delay delaySetup;
 
         public main()

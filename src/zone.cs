@@ -142,12 +142,12 @@ namespace AT7setup
 
             String OutCmd, InCmd;
             //Clear
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < TextBoxS.Length; i++)
             {
                 TextBoxS[i].Text = "";
                 CheckBoxS[i].Checked = false;
             }
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < TextBoxP.Length; i++)
             {
                 TextBoxP[i].Text = "";
                 CheckBoxP[i].Checked = false;
@@ -167,7 +167,7 @@ namespace AT7setup
             // first echo check.
             commPort.clearBuffer();
             //S
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < TextBoxS.Length; i++)
             {
                 // The query names zone and slot, e.g. "Z3S1?". The reply echoes those 4
                 // characters, then has a 1-char enable flag and the number at 5-19, shown without
@@ -197,7 +197,7 @@ namespace AT7setup
             //P
             if (GroupBoxTSS.Visible)
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < TextBoxP.Length; i++)
                 {
                     commPort.clearBuffer();
                     OutCmd = "Z" + ZoneName + "P" + (i + 1).ToString() + "?";
@@ -362,11 +362,11 @@ namespace AT7setup
             this.btnSend1.Enabled = false;
             String OutCmd, InCmd;
             bool r;
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < TextBoxS.Length; i++)
             {
                 TextBoxS[i].BackColor = Color.White;
             }
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < TextBoxP.Length; i++)
             {
                 TextBoxP[i].BackColor = Color.White;
             }
@@ -380,7 +380,7 @@ namespace AT7setup
             commPort.clearBuffer();
             // SMS
   
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < TextBoxS.Length; i++)
             {
                 OutCmd = "Z" + ZoneName + "S" + (i + 1).ToString();
                 OutCmd += CheckBoxS[i].Checked ? "1" : "0";
@@ -409,7 +409,7 @@ namespace AT7setup
             // TSS
             if (GroupBoxTSS.Visible)
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < TextBoxP.Length; i++)
                 {
                     OutCmd = "Z" + ZoneName + "P" + (i + 1).ToString();
                     OutCmd += CheckBoxP[i].Checked ? "1" : "0";
@@ -631,12 +631,12 @@ namespace AT7setup
 
             TextBox[] TextBoxP = { this.TextBoxP1, this.TextBoxP2, this.TextBoxP3, this.TextBoxP4, this.TextBoxP5 };
             CheckBox[] CheckBoxP = { CheckBoxP1, CheckBoxP2, CheckBoxP3, CheckBoxP4, CheckBoxP5 };
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < TextBoxS.Length; i++)
             {
                 TextBoxS[i].Text = Global.txtSMSval[i];
                 CheckBoxS[i].Checked = Global.chkSMSval[i];
             }
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < TextBoxP.Length; i++)
             {
                 TextBoxP[i].Text = Global.txtPHONEval[i];
                 CheckBoxP[i].Checked = Global.chkPHONEval[i];
