@@ -53,9 +53,8 @@ namespace AT7setup
             // Zones 9 and 10 have no voice call settings. Load and save skip the P numbers, MT
             // text and repeat count while this box is hidden.
             if (setupZone == 9 || setupZone == 10) { GroupBoxTSS.Visible = false; }
-            // This is true for zones 0, 9 and 10, so the contact and arming settings exist only
-            // for zones 1-8.
-            if (!(setupZone != 0 && setupZone != 9) || setupZone == 10) { GroupBoxNOC.Visible = false; }
+            // The contact and arming settings exist only for zones 1-8.
+            if (setupZone == 0 || setupZone == 9 || setupZone == 10) { GroupBoxNOC.Visible = false; }
             // The power-failure delay settings belong only to zone 0.
             if (setupZone != 0) { GroupBoxDCloseDelay.Visible = false; }
         }
